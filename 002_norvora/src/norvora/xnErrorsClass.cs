@@ -68,5 +68,6 @@ namespace NorvoRa
 		[DispId(0x6003001c)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public virtual extern void Finalize();
+		public virtual extern event __xnErrors_OnErrorEventHandler OnError;
 	}
 }

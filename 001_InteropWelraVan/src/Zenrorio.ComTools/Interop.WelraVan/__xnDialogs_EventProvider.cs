@@ -392,6 +392,48 @@ public void remove_DialogClose(WelraVan.__xnDialogs_DialogCloseEventHandler hand
     }
 }
 
+event WelraVan.__xnDialogs_WMCommandEventHandler WelraVan.__xnDialogs_Event.WMCommand
+{
+    add { add_WMCommand(value); }
+    remove { remove_WMCommand(value); }
+}
+
+event WelraVan.__xnDialogs_InitDialogEventHandler WelraVan.__xnDialogs_Event.InitDialog
+{
+    add { add_InitDialog(value); }
+    remove { remove_InitDialog(value); }
+}
+
+event WelraVan.__xnDialogs_FileChangeEventHandler WelraVan.__xnDialogs_Event.FileChange
+{
+    add { add_FileChange(value); }
+    remove { remove_FileChange(value); }
+}
+
+event WelraVan.__xnDialogs_FolderChangeEventHandler WelraVan.__xnDialogs_Event.FolderChange
+{
+    add { add_FolderChange(value); }
+    remove { remove_FolderChange(value); }
+}
+
+event WelraVan.__xnDialogs_DialogOKEventHandler WelraVan.__xnDialogs_Event.DialogOK
+{
+    add { add_DialogOK(value); }
+    remove { remove_DialogOK(value); }
+}
+
+event WelraVan.__xnDialogs_TypeChangeEventHandler WelraVan.__xnDialogs_Event.TypeChange
+{
+    add { add_TypeChange(value); }
+    remove { remove_TypeChange(value); }
+}
+
+event WelraVan.__xnDialogs_DialogCloseEventHandler WelraVan.__xnDialogs_Event.DialogClose
+{
+    add { add_DialogClose(value); }
+    remove { remove_DialogClose(value); }
+}
+
 public __xnDialogs_EventProvider(object container)
 {
     m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container;

@@ -74,6 +74,12 @@ public void remove_OnTimer(WelraVan.__xnTimer_OnTimerEventHandler handler)
     }
 }
 
+event WelraVan.__xnTimer_OnTimerEventHandler WelraVan.__xnTimer_Event.OnTimer
+{
+    add { add_OnTimer(value); }
+    remove { remove_OnTimer(value); }
+}
+
 public __xnTimer_EventProvider(object container)
 {
     m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container;
