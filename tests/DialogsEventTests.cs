@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using Stubs;
 using WelraVan;
@@ -6,7 +7,7 @@ using Xunit;
 public class DialogsEventTests
 {
 	[Fact]
-	public void EachEventReachesItsHandlerAndRefValuesComeBackToTheObject()
+	public void EachEventReachesItsHandlerRefValuesComeBackAndDisposeUnadvisesEverySink()
 	{
 		var dialogs = new ComEventSource<__xnDialogs>();
 		__xnDialogs_Event events = dialogs.Events<__xnDialogs_Event>();
@@ -42,5 +43,8 @@ public class DialogsEventTests
 		Assert.Equal(70, objectWParam);
 		Assert.Equal(80, objectLParam);
 		Assert.True(objectCancel);
+
+		((IDisposable)events).Dispose();
+		Assert.Equal(0, dialogs.SinkCount);
 	}
 }

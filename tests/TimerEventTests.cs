@@ -1,3 +1,4 @@
+using System;
 using Stubs;
 using WelraVan;
 using Xunit;
@@ -5,7 +6,7 @@ using Xunit;
 public class TimerEventTests
 {
 	[Fact]
-	public void OnTimerReachesEachHandlerUntilItIsRemoved()
+	public void OnTimerReachesEachHandlerUntilItIsRemovedOrTheProviderDisposed()
 	{
 		var timer = new ComEventSource<__xnTimer>();
 		__xnTimer_Event events = timer.Events<__xnTimer_Event>();
@@ -26,6 +27,11 @@ public class TimerEventTests
 		Assert.Equal(0, timer.SinkCount);
 
 		events.OnTimer += firstHandler;
+		timer.Raise(sink => sink.OnTimer());
+		Assert.Equal(new[] { 2, 2 }, new[] { first, second });
+
+		((IDisposable)events).Dispose();
+		Assert.Equal(0, timer.SinkCount);
 		timer.Raise(sink => sink.OnTimer());
 		Assert.Equal(new[] { 2, 2 }, new[] { first, second });
 	}

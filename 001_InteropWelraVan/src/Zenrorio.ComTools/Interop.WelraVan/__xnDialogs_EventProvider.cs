@@ -441,6 +441,22 @@ public __xnDialogs_EventProvider(object container)
 
 public void Dispose()
 {
+    System.Threading.Monitor.Enter(this);
+    try
+    {
+        if (m_ConnectionPoint != null)
+        {
+            foreach (WelraVan.__xnDialogs_SinkHelper sinkHelper in m_aEventSinkHelpers)
+                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+            System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+            m_ConnectionPoint = null;
+            m_aEventSinkHelpers = null;
+        }
+    }
+    finally
+    {
+        System.Threading.Monitor.Exit(this);
+    }
     System.GC.SuppressFinalize(this);
 }
 }
