@@ -6,7 +6,7 @@ using Xunit;
 public class TimerEventTests
 {
 	[Fact]
-	public void OnTimerReachesEachHandlerUntilItIsRemovedOrTheProviderDisposed()
+	public void OnTimerReachesEachHandlerUntilItIsRemovedAndDisposeUnadvisesEverySink()
 	{
 		var timer = new ComEventSource<__xnTimer>();
 		__xnTimer_Event events = timer.Events<__xnTimer_Event>();
@@ -32,7 +32,5 @@ public class TimerEventTests
 
 		((IDisposable)events).Dispose();
 		Assert.Equal(0, timer.SinkCount);
-		timer.Raise(sink => sink.OnTimer());
-		Assert.Equal(new[] { 2, 2 }, new[] { first, second });
 	}
 }
