@@ -8,7 +8,7 @@ using System.Runtime.InteropServices;
 [ComImport]
 [Guid("01A66AD6-DB40-4C48-8784-61785D61383F")]
 [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-[TypeLibType((short)4240)]
+[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 public interface __xnDialogs
 {
     [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]

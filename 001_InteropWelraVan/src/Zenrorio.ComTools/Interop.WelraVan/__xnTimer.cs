@@ -8,7 +8,7 @@ using System.Runtime.InteropServices;
 [ComImport]
 [Guid("C17A0353-426E-4F46-819E-825E7BC469DF")]
 [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-[TypeLibType((short)4240)]
+[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 public interface __xnTimer
 {
     [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
