@@ -23,56 +23,56 @@ public sealed class __xnDialogs_SinkHelper : WelraVan.__xnDialogs
 
     public int m_dwCookie;
 
-    public void WMCommand(int a, ref int b, ref int c)
+    public void WMCommand(int hDlg, ref int wParam, ref int lParam)
     {
         if (m_WMCommandDelegate != null)
         {
-            m_WMCommandDelegate(a, ref b, ref c);
+            m_WMCommandDelegate(hDlg, ref wParam, ref lParam);
             return;
         }
     }
 
-    public void InitDialog(int a)
+    public void InitDialog(int hDlg)
     {
         if (m_InitDialogDelegate != null)
         {
-            m_InitDialogDelegate(a);
+            m_InitDialogDelegate(hDlg);
             return;
         }
     }
 
-    public void FileChange(int a)
+    public void FileChange(int hDlg)
     {
         if (m_FileChangeDelegate != null)
         {
-            m_FileChangeDelegate(a);
+            m_FileChangeDelegate(hDlg);
             return;
         }
     }
 
-    public void FolderChange(int a)
+    public void FolderChange(int hDlg)
     {
         if (m_FolderChangeDelegate != null)
         {
-            m_FolderChangeDelegate(a);
+            m_FolderChangeDelegate(hDlg);
             return;
         }
     }
 
-    public void DialogOK(ref bool a)
+    public void DialogOK(ref bool bCancel)
     {
         if (m_DialogOKDelegate != null)
         {
-            m_DialogOKDelegate(ref a);
+            m_DialogOKDelegate(ref bCancel);
             return;
         }
     }
 
-    public void TypeChange(int a)
+    public void TypeChange(int hDlg)
     {
         if (m_TypeChangeDelegate != null)
         {
-            m_TypeChangeDelegate(a);
+            m_TypeChangeDelegate(hDlg);
             return;
         }
     }
