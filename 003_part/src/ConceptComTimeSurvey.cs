@@ -54,7 +54,7 @@ namespace ConceptComTimeSurvey
 				53
 			});
 			m_ConnectionPointContainer.FindConnectionPoint(ref riid, out connectionPoint);
-			m_ConnectionPoint = (global::System.Runtime.InteropServices.ComTypes.IConnectionPoint)connectionPoint;
+			m_ConnectionPoint = connectionPoint;
 			m_aEventSinkHelpers = new global::System.Collections.ArrayList();
 		}
 
@@ -96,7 +96,7 @@ namespace ConceptComTimeSurvey
 					while (true)
 					{
 						global::ConceptComTimeSurvey.__cptTimeSurveyQty_SinkHelper sinkHelper = (global::ConceptComTimeSurvey.__cptTimeSurveyQty_SinkHelper)m_aEventSinkHelpers[num];
-						if (sinkHelper.m_ChangeRilRightDelegate != null && ((object)sinkHelper.m_ChangeRilRightDelegate).Equals((object)handler))
+						if (sinkHelper.m_ChangeRilRightDelegate != null && sinkHelper.m_ChangeRilRightDelegate.Equals(handler))
 						{
 							m_aEventSinkHelpers.RemoveAt(num);
 							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);

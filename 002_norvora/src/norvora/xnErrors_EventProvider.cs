@@ -78,7 +78,7 @@ namespace NorvoRa
 			};
 			eventsGuid = new Guid(guidBytes);
 			this.m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out connectionPoint);
-			this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)connectionPoint;
+			this.m_ConnectionPoint = connectionPoint;
 			this.m_aEventSinkHelpers = new ArrayList();
 		}
 
@@ -119,7 +119,7 @@ namespace NorvoRa
 							while (true)
 							{
 								__xnErrors_SinkHelper sinkHelper = (__xnErrors_SinkHelper)this.m_aEventSinkHelpers[index];
-								if (sinkHelper.m_OnErrorDelegate != null && ((Delegate)sinkHelper.m_OnErrorDelegate).Equals(handler))
+								if (sinkHelper.m_OnErrorDelegate != null && sinkHelper.m_OnErrorDelegate.Equals(handler))
 								{
 									this.m_aEventSinkHelpers.RemoveAt(index);
 									this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);

@@ -17,7 +17,7 @@ private void Init()
             214, 106, 166, 1, 64, 219, 72, 76, 135, 132, 97, 120, 
             93, 97, 56, 63});
    m_ConnectionPointContainer.FindConnectionPoint(ref g_IID, out tmp);
-   m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tmp;
+   m_ConnectionPoint = tmp;
    m_aEventSinkHelpers = new System.Collections.ArrayList();
 }
 

@@ -17,7 +17,7 @@ private void Init()
             83, 3, 122, 193, 110, 66, 70, 79, 129, 158, 130, 94, 
             123, 196, 105, 223});
    m_ConnectionPointContainer.FindConnectionPoint(ref g_IID, out tmp);
-   m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tmp;
+   m_ConnectionPoint = tmp;
    m_aEventSinkHelpers = new System.Collections.ArrayList();
 }
 
