@@ -56,8 +56,7 @@ namespace NorvoRa
 		private void Init()
 		{
 			System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint = null;
-			Guid eventsGuid;
-			byte[] guidBytes = new byte[]
+			Guid eventsGuid = new Guid(new byte[]
 			{
 				96,
 				167,
@@ -75,8 +74,7 @@ namespace NorvoRa
 				253,
 				43,
 				198
-			};
-			eventsGuid = new Guid(guidBytes);
+			});
 			this.m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out connectionPoint);
 			this.m_ConnectionPoint = connectionPoint;
 			this.m_aEventSinkHelpers = new ArrayList();
