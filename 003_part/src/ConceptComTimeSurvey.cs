@@ -90,15 +90,15 @@ namespace ConceptComTimeSurvey
 					return;
 				}
 				int count = m_aEventSinkHelpers.Count;
-				int num = 0;
+				int index = 0;
 				if (0 < count)
 				{
 					while (true)
 					{
-						global::ConceptComTimeSurvey.__cptTimeSurveyQty_SinkHelper sinkHelper = (global::ConceptComTimeSurvey.__cptTimeSurveyQty_SinkHelper)m_aEventSinkHelpers[num];
+						global::ConceptComTimeSurvey.__cptTimeSurveyQty_SinkHelper sinkHelper = (global::ConceptComTimeSurvey.__cptTimeSurveyQty_SinkHelper)m_aEventSinkHelpers[index];
 						if (sinkHelper.m_ChangeRilRightDelegate != null && sinkHelper.m_ChangeRilRightDelegate.Equals(handler))
 						{
-							m_aEventSinkHelpers.RemoveAt(num);
+							m_aEventSinkHelpers.RemoveAt(index);
 							m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
 							if (count <= 1)
 							{
@@ -108,8 +108,8 @@ namespace ConceptComTimeSurvey
 							}
 							break;
 						}
-						num++;
-						if (num < count)
+						index++;
+						if (index < count)
 						{
 							continue;
 						}
